@@ -8,7 +8,7 @@ namespace seat
     {
         /// <summary>
         /// Seat grid loaded from matrix.txt: 0 is free, 1 is taken after a purchase, -1 is blocked
-        /// by spacing or too little room.
+        /// by spacing; only matrixRecommend also marks -1 where there is too little room.
         /// </summary>
         public static int[,] matrix; //  Sơ đồ chỗ ngồi
         /// <summary>
@@ -95,6 +95,7 @@ namespace seat
                 index++;
             }
             sr.Close();
+            matrix = (int[,])matrixRecommend.Clone();
             for (int i = 0; i < row; i++)	//	kiem tra tung gia tri
             {
                 for (int j = 0; j < column; j++)
@@ -212,6 +213,7 @@ namespace seat
                 MessageBox.Show("Hãy nhập đủ số ghế");
                 return;
             }
+            matrixRecommend = (int[,])matrix.Clone();
             for (int i = 0; i < seatChoose.Items.Count; i++)
             {
                 a = seatChoose.Items[i].ToString().Split(' ');
@@ -255,8 +257,8 @@ namespace seat
             //	ghi lai gia tri moi nguyen khi hoat ghe thanh cong
             StreamWriter sW = new StreamWriter("matrix.txt");
 
-            // The suggestion grid, with blocks and purchases, becomes the new saved layout for the
-            // next Get seat.
+            // The layout saved before Get seat's marks, with the new blocks and purchases, becomes
+            // the new saved layout for the next Get seat.
             for (int i = 0; i < matrixRecommend.GetLength(0); i++)
             {
                 for (int j = 0; j < matrixRecommend.GetLength(1); j++)
