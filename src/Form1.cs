@@ -71,12 +71,13 @@ namespace seat
             int countColumn = 0;	//	Tinh toan voi cot
             int countRow = 0; //	Tinh toan voi dong
 
-            int row = int.Parse(txtRow.Text);	//	lay so dong
-            int column = int.Parse(txtColumn.Text);	//	lay  so cot
+            // Reading fails if matrix.txt is missing, so Create seat must have run first.
+            string[] lines = File.ReadAllLines("matrix.txt");
+            int row = lines.Length;	//	lay so dong
+            int column = row == 0 ? 0 : lines[0].Split(' ').Length - 1;	//	lay  so cot
             int so = int.Parse(txtSeat.Text);	//	lay so ghe can dat
             int dem = 0;
             int demm = so;
-            // Copy fails if matrix.txt is missing, so Create seat must have run first.
             File.Copy("matrix.txt", "matrixRecommend.txt");	//	Tao chiec copy matran cua rap
             matrixRecommend = new int[row, column];	//	Tao ma tran dat ghe
             int index = 0;
