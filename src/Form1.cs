@@ -184,13 +184,16 @@ namespace seat
         private void button1_Click(object sender, EventArgs e)
         {
             string chuoi = tbRowSet.Text + " " + tbColumnSet.Text;
-            // Caps the picked list at the group size typed in txtSeat; the same seat can be added
-            // twice.
+            // Caps the picked list at the group size typed in txtSeat; a seat outside the hall or
+            // already picked is refused.
             if (seatChoose.Items.Count >= int.Parse(txtSeat.Text))
             {
                 MessageBox.Show("Quá số ghế");
             }
-            else if (matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == -1 || matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == 1)
+            else if (int.Parse(tbRowSet.Text) < 0 || int.Parse(tbRowSet.Text) >= matrixRecommend.GetLength(0)
+                || int.Parse(tbColumnSet.Text) < 0 || int.Parse(tbColumnSet.Text) >= matrixRecommend.GetLength(1)
+                || seatChoose.Items.Contains(chuoi)
+                || matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == -1 || matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == 1)
             {
                 MessageBox.Show("Ghế không đặt được");
             }
