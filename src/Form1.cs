@@ -23,10 +23,10 @@ namespace seat
         }
         private void createSeat_Click(object sender, EventArgs e)
         {
-            // Starting over wipes any purchased layout; the new grid holds only zeros.
-            File.Delete("matrix.txt");
             int row = int.Parse(txtRow.Text);
             int column = int.Parse(txtColumn.Text);
+            // Starting over wipes any purchased layout; the new grid holds only zeros.
+            File.Delete("matrix.txt");
 
             StreamWriter sw = new StreamWriter("matrix.txt");//         Ghi ma tran ra file
 
