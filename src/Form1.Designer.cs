@@ -29,24 +29,24 @@ namespace seat
         private void InitializeComponent()
         {
             this.createSeat = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbMinDistance = new System.Windows.Forms.Label();
             this.txtminDistance = new System.Windows.Forms.TextBox();
             this.txtColumn = new System.Windows.Forms.TextBox();
-            this.column = new System.Windows.Forms.Label();
+            this.lbColumn = new System.Windows.Forms.Label();
             this.txtRow = new System.Windows.Forms.TextBox();
             this.lbRow = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lbSetOfSeat = new System.Windows.Forms.Label();
             this.txtSeat = new System.Windows.Forms.TextBox();
             this.btnGetSeat = new System.Windows.Forms.Button();
             this.txtMatrix = new System.Windows.Forms.TextBox();
             this.tbRowSet = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lbRowSet = new System.Windows.Forms.Label();
             this.tbColumnSet = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.lbColumnSet = new System.Windows.Forms.Label();
+            this.btnChoose = new System.Windows.Forms.Button();
             this.seatChoose = new System.Windows.Forms.ListBox();
             this.btnPurchase = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnClearChoose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // createSeat
@@ -59,14 +59,14 @@ namespace seat
             this.createSeat.UseVisualStyleBackColor = true;
             this.createSeat.Click += new System.EventHandler(this.createSeat_Click);
             // 
-            // label1
+            // lbMinDistance
             // 
-            this.label1.Location = new System.Drawing.Point(424, 12);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(72, 31);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Min distance";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbMinDistance.Location = new System.Drawing.Point(424, 12);
+            this.lbMinDistance.Name = "lbMinDistance";
+            this.lbMinDistance.Size = new System.Drawing.Size(72, 31);
+            this.lbMinDistance.TabIndex = 1;
+            this.lbMinDistance.Text = "Min distance";
+            this.lbMinDistance.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtminDistance
             // 
@@ -84,14 +84,14 @@ namespace seat
             this.txtColumn.Size = new System.Drawing.Size(57, 31);
             this.txtColumn.TabIndex = 4;
             // 
-            // column
+            // lbColumn
             // 
-            this.column.Location = new System.Drawing.Point(271, 12);
-            this.column.Name = "column";
-            this.column.Size = new System.Drawing.Size(72, 31);
-            this.column.TabIndex = 3;
-            this.column.Text = "Column";
-            this.column.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbColumn.Location = new System.Drawing.Point(271, 12);
+            this.lbColumn.Name = "lbColumn";
+            this.lbColumn.Size = new System.Drawing.Size(72, 31);
+            this.lbColumn.TabIndex = 3;
+            this.lbColumn.Text = "Column";
+            this.lbColumn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtRow
             // 
@@ -110,14 +110,14 @@ namespace seat
             this.lbRow.Text = "Row";
             this.lbRow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label2
+            // lbSetOfSeat
             // 
-            this.label2.Location = new System.Drawing.Point(130, 60);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(72, 31);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "Set of seat";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSetOfSeat.Location = new System.Drawing.Point(130, 60);
+            this.lbSetOfSeat.Name = "lbSetOfSeat";
+            this.lbSetOfSeat.Size = new System.Drawing.Size(72, 31);
+            this.lbSetOfSeat.TabIndex = 7;
+            this.lbSetOfSeat.Text = "Set of seat";
+            this.lbSetOfSeat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtSeat
             // 
@@ -153,14 +153,14 @@ namespace seat
             this.tbRowSet.Size = new System.Drawing.Size(57, 31);
             this.tbRowSet.TabIndex = 14;
             // 
-            // label3
+            // lbRowSet
             // 
-            this.label3.Location = new System.Drawing.Point(271, 60);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(72, 31);
-            this.label3.TabIndex = 13;
-            this.label3.Text = "Row";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRowSet.Location = new System.Drawing.Point(271, 60);
+            this.lbRowSet.Name = "lbRowSet";
+            this.lbRowSet.Size = new System.Drawing.Size(72, 31);
+            this.lbRowSet.TabIndex = 13;
+            this.lbRowSet.Text = "Row";
+            this.lbRowSet.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // tbColumnSet
             // 
@@ -170,24 +170,24 @@ namespace seat
             this.tbColumnSet.Size = new System.Drawing.Size(57, 31);
             this.tbColumnSet.TabIndex = 12;
             // 
-            // label4
+            // lbColumnSet
             // 
-            this.label4.Location = new System.Drawing.Point(424, 60);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(72, 31);
-            this.label4.TabIndex = 11;
-            this.label4.Text = "Column";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbColumnSet.Location = new System.Drawing.Point(424, 60);
+            this.lbColumnSet.Name = "lbColumnSet";
+            this.lbColumnSet.Size = new System.Drawing.Size(72, 31);
+            this.lbColumnSet.TabIndex = 11;
+            this.lbColumnSet.Text = "Column";
+            this.lbColumnSet.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // button1
+            // btnChoose
             // 
-            this.button1.Location = new System.Drawing.Point(574, 60);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(67, 31);
-            this.button1.TabIndex = 15;
-            this.button1.Text = "Choose";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnChoose.Location = new System.Drawing.Point(574, 60);
+            this.btnChoose.Name = "btnChoose";
+            this.btnChoose.Size = new System.Drawing.Size(67, 31);
+            this.btnChoose.TabIndex = 15;
+            this.btnChoose.Text = "Choose";
+            this.btnChoose.UseVisualStyleBackColor = true;
+            this.btnChoose.Click += new System.EventHandler(this.btnChoose_Click);
             // 
             // seatChoose
             // 
@@ -208,39 +208,39 @@ namespace seat
             this.btnPurchase.UseVisualStyleBackColor = true;
             this.btnPurchase.Click += new System.EventHandler(this.btnPurchase_Click);
             // 
-            // button2
+            // btnClearChoose
             // 
-            this.button2.Location = new System.Drawing.Point(574, 12);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(140, 31);
-            this.button2.TabIndex = 18;
-            this.button2.Text = "Clear Choose";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnClearChoose.Location = new System.Drawing.Point(574, 12);
+            this.btnClearChoose.Name = "btnClearChoose";
+            this.btnClearChoose.Size = new System.Drawing.Size(140, 31);
+            this.btnClearChoose.TabIndex = 18;
+            this.btnClearChoose.Text = "Clear Choose";
+            this.btnClearChoose.UseVisualStyleBackColor = true;
+            this.btnClearChoose.Click += new System.EventHandler(this.btnClearChoose_Click);
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(722, 475);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnClearChoose);
             this.Controls.Add(this.btnPurchase);
             this.Controls.Add(this.seatChoose);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnChoose);
             this.Controls.Add(this.tbRowSet);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lbRowSet);
             this.Controls.Add(this.tbColumnSet);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.lbColumnSet);
             this.Controls.Add(this.txtMatrix);
             this.Controls.Add(this.btnGetSeat);
             this.Controls.Add(this.txtSeat);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lbSetOfSeat);
             this.Controls.Add(this.txtRow);
             this.Controls.Add(this.lbRow);
             this.Controls.Add(this.txtColumn);
-            this.Controls.Add(this.column);
+            this.Controls.Add(this.lbColumn);
             this.Controls.Add(this.txtminDistance);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lbMinDistance);
             this.Controls.Add(this.createSeat);
             this.Name = "Form1";
             this.Text = "Seat";
@@ -252,23 +252,23 @@ namespace seat
         #endregion
 
         private System.Windows.Forms.Button createSeat;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbMinDistance;
         private System.Windows.Forms.TextBox txtminDistance;
-        private System.Windows.Forms.Label column;
+        private System.Windows.Forms.Label lbColumn;
         private System.Windows.Forms.Label lbRow;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lbSetOfSeat;
         private System.Windows.Forms.TextBox txtSeat;
         private System.Windows.Forms.Button btnGetSeat;
         private System.Windows.Forms.TextBox txtMatrix;
         private System.Windows.Forms.TextBox tbRowSet;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lbRowSet;
         private System.Windows.Forms.TextBox tbColumnSet;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Label lbColumnSet;
+        private System.Windows.Forms.Button btnChoose;
         private System.Windows.Forms.ListBox seatChoose;
         public System.Windows.Forms.TextBox txtColumn;
         public System.Windows.Forms.TextBox txtRow;
         private System.Windows.Forms.Button btnPurchase;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnClearChoose;
     }
 }

@@ -12,7 +12,7 @@ namespace seat
         /// </summary>
         public static int[,] matrix; //  Sơ đồ chỗ ngồi
         /// <summary>
-        /// Working copy for one suggestion round; button1_Click and btnPurchase_Click read it, so
+        /// Working copy for one suggestion round; btnChoose_Click and btnPurchase_Click read it, so
         /// Get seat must run before Choose or Purchase.
         /// </summary>
         public static int[,] matrixRecommend;	//	Ma tran goi y
@@ -181,7 +181,7 @@ namespace seat
             MessageBox.Show("Done");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnChoose_Click(object sender, EventArgs e)
         {
             string chuoi = tbRowSet.Text + " " + tbColumnSet.Text;
             // Caps the picked list at the group size typed in txtSeat; a seat outside the hall or
@@ -278,7 +278,7 @@ namespace seat
             MessageBox.Show("Done");
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnClearChoose_Click(object sender, EventArgs e)
         {
             // Empties the picks only; the grids and files are left as they are.
             seatChoose.Items.Clear();
