@@ -49,15 +49,15 @@ namespace seat
 
             int index = 0;
             string line = "";
-            string[] a = new string[column];
+            string[] cells = new string[column];
             StreamReader sr = new StreamReader("matrix.txt");
 
             while ((line = sr.ReadLine()) != null)
             {
-                a = line.Split(' ');
+                cells = line.Split(' ');
                 for (int i = 0; i < column; i++)
                 {
-                    matrix[index, i] = int.Parse(a[i]);
+                    matrix[index, i] = int.Parse(cells[i]);
                 }
                 index++;
             }
@@ -75,23 +75,23 @@ namespace seat
             string[] lines = File.ReadAllLines("matrix.txt");
             int row = lines.Length;	//	lay so dong
             int column = row == 0 ? 0 : lines[0].Split(' ').Length - 1;	//	lay  so cot
-            int so = int.Parse(txtSeat.Text);	//	lay so ghe can dat
-            int dem = 0;
-            int demm = so;
+            int groupSize = int.Parse(txtSeat.Text);	//	lay so ghe can dat
+            int windowStart = 0;
+            int windowEnd = groupSize;
             File.Copy("matrix.txt", "matrixRecommend.txt");	//	Tao chiec copy matran cua rap
             matrixRecommend = new int[row, column];	//	Tao ma tran dat ghe
             int index = 0;
             string line = "";
-            string[] a = new string[column];
+            string[] cells = new string[column];
             StreamReader sr = new StreamReader("matrixRecommend.txt");
             while ((line = sr.ReadLine()) != null)
             {
-                a = line.Split(' ');
+                cells = line.Split(' ');
                 // Each saved line ends with a space, so Split gives one extra empty entry; only
                 // the first column entries are read.
                 for (int i = 0; i < column; i++)	//	Doc ghi ma trannxun copy vao
                 {
-                    matrixRecommend[index, i] = int.Parse(a[i]);
+                    matrixRecommend[index, i] = int.Parse(cells[i]);
                 }
                 index++;
             }
@@ -103,12 +103,12 @@ namespace seat
                 {
                     if (matrixRecommend[i, j] == 0)
                     {
-                        // For a free cell, tries group sizes so, so-1, ... down to 1, counting
-                        // free cells downward and rightward from it; dem goes negative as demm
-                        // shrinks, so the scan also looks upward and leftward.
-                        while (demm > 0)
+                        // For a free cell, counts free cells in a window of groupSize cells down
+                        // and right from it; windowStart and windowEnd then step back one at a
+                        // time, so the window slides up and left until it ends at the cell.
+                        while (windowEnd > 0)
                         {
-                            for (int k = dem; k < demm; k++)	//	kiem tra theo chieu dung
+                            for (int k = windowStart; k < windowEnd; k++)	//	kiem tra theo chieu dung
                             {
                                 // Indexes past the grid edge throw and are swallowed, so cells
                                 // outside the hall simply don't count.
@@ -134,24 +134,24 @@ namespace seat
                                 {
                                 }
                             }
-                            // Example with so = 3: three free cells in a column or a row at the
-                            // first size tried leaves the cell at 0; otherwise it keeps shrinking.
-                            if (countColumn == so || countRow == so)
+                            // Example with groupSize = 3: three free cells in a column or a row in
+                            // one window leave the cell at 0; otherwise the window slides on.
+                            if (countColumn == groupSize || countRow == groupSize)
                             {
                                 countColumn = 0;
                                 countRow = 0;
                                 matrixRecommend[i, j] = 0;
-                                demm = 0;
+                                windowEnd = 0;
                             }
                             else
                             {
-                                dem--;	//	lui lại về thời điểm trước xem có bị lặp không
-                                demm--;
+                                windowStart--;	//	lui lại về thời điểm trước xem có bị lặp không
+                                windowEnd--;
                                 countColumn = 0;
                                 countRow = 0;
-                                // No run of exactly so free cells was found at any size, so the
-                                // cell is marked -1 and can't be chosen.
-                                if (demm == 0)
+                                // No window held groupSize free cells, so the cell is marked -1
+                                // and can't be chosen.
+                                if (windowEnd == 0)
                                 {
                                     matrixRecommend[i, j] = -1;	//	In dau don gia chi ngoi duoc chi bao nhieu dong 
                                 }
@@ -159,21 +159,21 @@ namespace seat
                         }
                     }
                     ///	hoan tat!
-                    dem = 0; //	trở lại số lượng tính của row
-                    demm = so;	//	TRả lại giá trị so lặp
+                    windowStart = 0; //	trở lại số lượng tính của row
+                    windowEnd = groupSize;	//	TRả lại giá trị so lặp
                 }
             }
 
-            StreamWriter sw2 = new StreamWriter("matrixRecommend.txt");
+            StreamWriter sw = new StreamWriter("matrixRecommend.txt");
             for (int i = 0; i < matrixRecommend.GetLength(0); i++)
             {
                 for (int j = 0; j < matrixRecommend.GetLength(1); j++)
                 {
-                    sw2.Write(matrixRecommend[i, j].ToString() + " ");
+                    sw.Write(matrixRecommend[i, j].ToString() + " ");
                 }
-                sw2.WriteLine("");
+                sw.WriteLine("");
             }
-            sw2.Close();
+            sw.Close();
 
             StreamReader sR = new StreamReader("matrixRecommend.txt");
             txtMatrix.Text = sR.ReadToEnd();
@@ -183,7 +183,7 @@ namespace seat
 
         private void btnChoose_Click(object sender, EventArgs e)
         {
-            string chuoi = tbRowSet.Text + " " + tbColumnSet.Text;
+            string pick = tbRowSet.Text + " " + tbColumnSet.Text;
             // Caps the picked list at the group size typed in txtSeat; a seat outside the hall or
             // already picked is refused.
             if (seatChoose.Items.Count >= int.Parse(txtSeat.Text))
@@ -192,14 +192,14 @@ namespace seat
             }
             else if (int.Parse(tbRowSet.Text) < 0 || int.Parse(tbRowSet.Text) >= matrixRecommend.GetLength(0)
                 || int.Parse(tbColumnSet.Text) < 0 || int.Parse(tbColumnSet.Text) >= matrixRecommend.GetLength(1)
-                || seatChoose.Items.Contains(chuoi)
+                || seatChoose.Items.Contains(pick)
                 || matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == -1 || matrixRecommend[int.Parse(tbRowSet.Text), int.Parse(tbColumnSet.Text)] == 1)
             {
                 MessageBox.Show("Ghế không đặt được");
             }
             else
             {
-                seatChoose.Items.Add(chuoi);
+                seatChoose.Items.Add(pick);
             }
         }
 
@@ -209,7 +209,7 @@ namespace seat
             // Reads the spacing saved at Create seat, not the current textbox.
             int minDistance = int.Parse(sR.ReadLine());
             sR.Close();
-            string[] a = new string[2];
+            string[] rowAndColumn = new string[2];
 
             // Purchase needs exactly the group size picked, since Choose never allows more.
             if (seatChoose.Items.Count < int.Parse(txtSeat.Text))
@@ -220,10 +220,10 @@ namespace seat
             matrixRecommend = (int[,])matrix.Clone();
             for (int i = 0; i < seatChoose.Items.Count; i++)
             {
-                a = seatChoose.Items[i].ToString().Split(' ');
+                rowAndColumn = seatChoose.Items[i].ToString().Split(' ');
 
-                int row = int.Parse(a[0].ToString());
-                int column = int.Parse(a[1].ToString());
+                int row = int.Parse(rowAndColumn[0].ToString());
+                int column = int.Parse(rowAndColumn[1].ToString());
                 // Blocks seats closer than minDistance straight up, down, left and right; with
                 // minDistance 3 that is two cells each way, diagonals untouched. With 1 or less
                 // nothing is blocked.
@@ -252,9 +252,9 @@ namespace seat
             //	Set tat ca No phia tren minh hoat ghe xuong 1
             for (int i = 0; i < seatChoose.Items.Count; i++)
             {
-                a = seatChoose.Items[i].ToString().Split(' ');
-                int row = int.Parse(a[0].ToString());
-                int column = int.Parse(a[1].ToString());
+                rowAndColumn = seatChoose.Items[i].ToString().Split(' ');
+                int row = int.Parse(rowAndColumn[0].ToString());
+                int column = int.Parse(rowAndColumn[1].ToString());
                 matrixRecommend[row, column] = 1;
             }
 
