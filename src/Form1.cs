@@ -48,8 +48,8 @@ namespace seat
             matrix = new int[row, column];
 
             int index = 0;
-            string line = "";
-            string[] cells = new string[column];
+            string line;
+            string[] cells;
             StreamReader sr = new StreamReader("matrix.txt");
 
             while ((line = sr.ReadLine()) != null)
@@ -81,8 +81,8 @@ namespace seat
             File.Copy("matrix.txt", "matrixRecommend.txt");	//	Tao chiec copy matran cua rap
             matrixRecommend = new int[row, column];	//	Tao ma tran dat ghe
             int index = 0;
-            string line = "";
-            string[] cells = new string[column];
+            string line;
+            string[] cells;
             StreamReader sr = new StreamReader("matrixRecommend.txt");
             while ((line = sr.ReadLine()) != null)
             {
@@ -209,7 +209,7 @@ namespace seat
             // Reads the spacing saved at Create seat, not the current textbox.
             int minDistance = int.Parse(sR.ReadLine());
             sR.Close();
-            string[] rowAndColumn = new string[2];
+            string[] rowAndColumn;
 
             // Purchase needs exactly the group size picked, since Choose never allows more.
             if (seatChoose.Items.Count < int.Parse(txtSeat.Text))
@@ -222,8 +222,8 @@ namespace seat
             {
                 rowAndColumn = seatChoose.Items[i].ToString().Split(' ');
 
-                int row = int.Parse(rowAndColumn[0].ToString());
-                int column = int.Parse(rowAndColumn[1].ToString());
+                int row = int.Parse(rowAndColumn[0]);
+                int column = int.Parse(rowAndColumn[1]);
                 // Blocks seats closer than minDistance straight up, down, left and right; with
                 // minDistance 3 that is two cells each way, diagonals untouched. With 1 or less
                 // nothing is blocked.
@@ -253,8 +253,8 @@ namespace seat
             for (int i = 0; i < seatChoose.Items.Count; i++)
             {
                 rowAndColumn = seatChoose.Items[i].ToString().Split(' ');
-                int row = int.Parse(rowAndColumn[0].ToString());
-                int column = int.Parse(rowAndColumn[1].ToString());
+                int row = int.Parse(rowAndColumn[0]);
+                int column = int.Parse(rowAndColumn[1]);
                 matrixRecommend[row, column] = 1;
             }
 
